@@ -1,0 +1,15 @@
+namespace DevExpress.VideoRent.Wpf {
+    using System.Windows;
+    using System.Windows.Controls;
+    using DevExpress.VideoRent.ViewModel;
+    using DevExpress.VideoRent.Wpf.ModulesBase;
+
+    public partial class MovieCategoryDetailView : CustomShowUserControl {
+        /// <summary>
+        /// Builds the control tree from XAML, so keep this call first in the constructor.
+        /// </summary>
+        public MovieCategoryDetailView() {
+            InitializeComponent();
+        }
+    }
+}

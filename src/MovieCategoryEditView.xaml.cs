@@ -1,0 +1,14 @@
+namespace DevExpress.VideoRent.Wpf {
+    using System.Windows;
+    using System.Windows.Controls;
+    using DevExpress.VideoRent.ViewModel;
+
+    public partial class MovieCategoryEditView : UserControl {
+        /// <summary>
+        /// Creates the elements declared in XAML. Code that touches them must come after this call.
+        /// </summary>
+        public MovieCategoryEditView() {
+            InitializeComponent();
+        }
+    }
+}

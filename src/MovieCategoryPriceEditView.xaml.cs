@@ -1,0 +1,14 @@
+namespace DevExpress.VideoRent.Wpf {
+    using System.Windows;
+    using System.Windows.Controls;
+    using DevExpress.VideoRent.ViewModel;
+
+    public partial class MovieCategoryPriceEditView : UserControl {
+        /// <summary>
+        /// Without this call the XAML content is never loaded and nothing renders.
+        /// </summary>
+        public MovieCategoryPriceEditView() {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DevExpress.VideoRent.Wpf {
+    using System.Windows;
+    using System.Windows.Controls;
+    using DevExpress.VideoRent.ViewModel;
+
+    public partial class MoviesEditView : UserControl {
+        /// <summary>
+        /// Put any extra setup after this call, once the XAML tree exists.
+        /// </summary>
+        public MoviesEditView() {
+            InitializeComponent();
+        }
+    }
+}
