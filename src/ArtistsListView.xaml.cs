@@ -3,8 +3,6 @@ namespace DevExpress.VideoRent.Wpf {
     using System.Windows.Controls;
     using DevExpress.Xpf.Bars;
     using DevExpress.Xpf.Docking;
-    using DevExpress.Xpf.Core;
-    using DevExpress.VideoRent.ViewModel;
     using DevExpress.VideoRent.Wpf.ModulesBase;
 
     public partial class ArtistsListView : DemoModule {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Grid;
-using DevExpress.Xpf.Grid.Drawing;
 using DevExpress.VideoRent.Wpf.Helpers;
 using DevExpress.Xpf.Grid.LookUp;
 using DevExpress.Xpf.Editors;

@@ -1,7 +1,6 @@
 namespace DevExpress.VideoRent.Wpf {
     using System.Windows;
     using System.Windows.Controls;
-    using DevExpress.VideoRent.ViewModel;
     using DevExpress.VideoRent.Wpf.ModulesBase;
 
     public partial class MovieCategoryDetailView : CustomShowUserControl {

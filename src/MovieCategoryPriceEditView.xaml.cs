@@ -1,7 +1,6 @@
 namespace DevExpress.VideoRent.Wpf {
     using System.Windows;
     using System.Windows.Controls;
-    using DevExpress.VideoRent.ViewModel;
 
     public partial class MovieCategoryPriceEditView : UserControl {
         /// <summary>

@@ -3,11 +3,9 @@ namespace DevExpress.VideoRent.Wpf {
     using System.Windows.Controls;
     using System.Windows.Controls.Primitives;
     using DevExpress.Xpf.Bars;
-    using DevExpress.Xpf.Core;
     using DevExpress.Xpf.Grid;
     using DevExpress.Xpf.LayoutControl;
     using DevExpress.VideoRent.Wpf.Helpers;
-    using DevExpress.VideoRent.ViewModel;
 
     public partial class MovieEditView : UserControl {
         /// <summary>

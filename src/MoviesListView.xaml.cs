@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.Bars;
 using DevExpress.Xpf.Docking;
-using DevExpress.VideoRent.ViewModel;
 
 namespace DevExpress.VideoRent.Wpf {
     public partial class MoviesListView : DemoModule {
